@@ -1,0 +1,1114 @@
+namespace RensaVan.Properties {
+    using System;
+    
+    
+    public partial class Resources {
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Qty.
+        /// </summary>
+        public static string Qty {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(14568), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Quantity.
+        /// </summary>
+        public static string Quantity {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(14575), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Quantity must be 1 or more.
+        /// </summary>
+        public static string QuantityMustBe1OrMore {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(14592), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Question.
+        /// </summary>
+        public static string Question {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(14635), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Quote.
+        /// </summary>
+        public static string Quote {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(14652), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Quote Code:.
+        /// </summary>
+        public static string QuoteCode {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(14663), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Quote Date:.
+        /// </summary>
+        public static string QuoteDate {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(14682), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Quote From.
+        /// </summary>
+        public static string QuoteFrom {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(14701), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Quote Number.
+        /// </summary>
+        public static string QuoteNumber {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(14720), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Quote To.
+        /// </summary>
+        public static string QuoteTo {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(14743), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Random Seed.
+        /// </summary>
+        public static string RandomSeed {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(14758), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Re-Calculate.
+        /// </summary>
+        public static string ReCalculate {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(14779), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Recalculation Required.
+        /// </summary>
+        public static string RecalculationRequired {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(14802), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Recent Files.
+        /// </summary>
+        public static string RecentFiles {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(14845), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Recommended.
+        /// </summary>
+        public static string Recommended {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(14868), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Red.
+        /// </summary>
+        public static string Red {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(14891), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Reference.
+        /// </summary>
+        public static string Reference {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(14898), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Register.
+        /// </summary>
+        public static string Register {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(14917), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Register LorlaLia.
+        /// </summary>
+        public static string RegisterLorlalia {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(14934), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to LorlaLia will need to be registered in order for you to save files, print reports, and have after sales support. You can call your saw distributor to register. When you call your will be provided a registration code to use on the next step. If this kit is over 14 days s [rest of string was truncated]&quot;;.
+        /// </summary>
+        public static string RegistrationIntro {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(14963), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Registration Reset.
+        /// </summary>
+        public static string RegistrationReset {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(14998), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Reg Number:.
+        /// </summary>
+        public static string RegNumber {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15033), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Re-Optimization is required because one or more of the added or changed pieces affects material usage. Optimization settings will be saved but results will not change until optimization is re-run..
+        /// </summary>
+        public static string ReOptimizationChangesResults {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15052), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Re-Optimization Required.
+        /// </summary>
+        public static string ReoptimizationRequired {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15109), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Re-Optimize.
+        /// </summary>
+        public static string Reoptimize {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15154), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Replace Existing Materials.
+        /// </summary>
+        public static string ReplaceExistingMaterials {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15175), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Off-Cuts.
+        /// </summary>
+        public static string Replacement {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15224), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Off Cuts.
+        /// </summary>
+        public static string ReplacementColumn {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15247), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Report a Bug.
+        /// </summary>
+        public static string ReportABug {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15282), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Reports.
+        /// </summary>
+        public static string Reports {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15303), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to At least one of the reports has already been finalized. If you are trying to cut pieces out of this layout again first you need to get non-finalized reports from the person OFFLINE who will be using the reports..
+        /// </summary>
+        public static string ReportsHaveAlreadyBeenFinalized {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15318), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to The reports need to be finalized for optimization results to be created..
+        /// </summary>
+        public static string ReportsNeedToBeFinalizedFirst {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15381), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Please enter the report tag(s) you would like separated by commas or semicolons..
+        /// </summary>
+        public static string ReportTagInput {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15440), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Report Tags.
+        /// </summary>
+        public static string ReportTags {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15469), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Representative.
+        /// </summary>
+        public static string Representative {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15490), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Reset Column Widths.
+        /// </summary>
+        public static string ResetColumnWidths {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15519), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Reset License.
+        /// </summary>
+        public static string ResetLicense {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15554), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Reset Registration Code.
+        /// </summary>
+        public static string ResetRegistrationCode {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15579), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Resource Name.
+        /// </summary>
+        public static string ResourceName {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15622), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Resources.
+        /// </summary>
+        public static string Resources1 {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15647), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Resources Summary.
+        /// </summary>
+        public static string ResourcesSummary {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15668), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to This will restore all tabs to how they are when you install a new program. Continue?.
+        /// </summary>
+        public static string RestoreAllTabsToDefaults {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15701), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to These settings will be restored to when you install a new program..
+        /// </summary>
+        public static string RestoreCurrentTabToDefaultSettings {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15750), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Restore Defaults.
+        /// </summary>
+        public static string RestoreDefaults {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15819), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Restore Materials.
+        /// </summary>
+        public static string RestoreMaterials {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15850), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Roll Length.
+        /// </summary>
+        public static string RollLength {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15883), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Rotate if no grain is defined.
+        /// </summary>
+        public static string RotateIfNoGrain {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15904), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Rotate Layout.
+        /// </summary>
+        public static string RotateLayout {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15935), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Rotate Regardless of Grain.
+        /// </summary>
+        public static string RotateRegardlessofGrain {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(15960), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Cancel set isn&apos;t a valid operation in this context..
+        /// </summary>
+        public static string RoutedPropertyChangingEventArgs_CancelSet_InvalidOperation {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16007), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Run Optimizer.
+        /// </summary>
+        public static string RunOptimizer {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16124), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to S.
+        /// </summary>
+        public static string S {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16149), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Same as Material.
+        /// </summary>
+        public static string SameAsMaterial {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16152), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Save.
+        /// </summary>
+        public static string Save {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16181), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Save As.
+        /// </summary>
+        public static string SaveAs {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16190), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Save As PNG.
+        /// </summary>
+        public static string SaveAsPNG {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16203), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Save Changes?.
+        /// </summary>
+        public static string SaveChanges {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16222), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Scale to Fit.
+        /// </summary>
+        public static string ScaleToFit {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16245), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Screen Diagrams.
+        /// </summary>
+        public static string ScreenDiagrams {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16266), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Please select a hardware type to add to the drawing..
+        /// </summary>
+        public static string SelectAHardwareType {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16295), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Select a material from the combo box above..
+        /// </summary>
+        public static string SelectAMaterial {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16334), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Please select a report to print..
+        /// </summary>
+        public static string SelectAReportToPrint {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16365), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Selected Layout Summary.
+        /// </summary>
+        public static string SelectedLayoutSummary {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16406), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Selected Material.
+        /// </summary>
+        public static string SelectedMaterial {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16449), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Selected Material Summary.
+        /// </summary>
+        public static string SelectedMaterialSummary {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16482), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Selected Pieces.
+        /// </summary>
+        public static string SelectedPieces {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16529), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Select the labels you want to print. You will have to click the print button twice once to create a preview and another time to actually print the labels..
+        /// </summary>
+        public static string SelectTheLabelsYouWantToPrint {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16558), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Please select one label to print.
+        /// </summary>
+        public static string SelectTheLabelYouWantToPrint {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16617), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Select the measurement type for your display..
+        /// </summary>
+        public static string SelectTheMeasurementType {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16674), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Select Off-Cuts below that you would like to add.
+        /// </summary>
+        public static string SelectTheReplacementMaterialsBelow {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16723), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Select the reports you want to be printed. You need to click print twice - once to get a preview, the second time to print..
+        /// </summary>
+        public static string SelectTheReportsYouWantToPrint {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16792), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Select the report you want printed. You need to click the print button twice once to view the report and another time to print the report..
+        /// </summary>
+        public static string SelectTheReportYouWantToPrint {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16853), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Please select your Theme..
+        /// </summary>
+        public static string SelectYourTheme {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16912), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sell in Full Sheets.
+        /// </summary>
+        public static string SellInFullSheets {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16943), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sell Per Foot (Linear).
+        /// </summary>
+        public static string SellPerFoot {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16976), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sell Per Meter (Linear).
+        /// </summary>
+        public static string SellPerMeter {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(16999), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sell Per Roll.
+        /// </summary>
+        public static string SellPerRoll {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17024), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Per Square Foot.
+        /// </summary>
+        public static string SellPerSquareFoot {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17047), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Per Square Meter.
+        /// </summary>
+        public static string SellPerSquareMeter {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17082), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Per Square Unit.
+        /// </summary>
+        public static string SellPerSquareUnit {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17119), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Per Square Yard.
+        /// </summary>
+        public static string SellPerSquareYard {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17154), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Per Unit.
+        /// </summary>
+        public static string SellPerUnit {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17189), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sell Per Yard (Linear).
+        /// </summary>
+        public static string SellPerYard {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17212), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Send Us Feedback.
+        /// </summary>
+        public static string SendUsFeedback {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17235), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Separator.
+        /// </summary>
+        public static string Separator {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17264), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Set Default.
+        /// </summary>
+        public static string SetDefault {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17283), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Set Default Piece Settings.
+        /// </summary>
+        public static string SetDefaultPieceSettings {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17304), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sheet.
+        /// </summary>
+        public static string Sheet {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17351), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Cut Length Within One Sheet.
+        /// </summary>
+        public static string SheetCutLength {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17362), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sheet Details.
+        /// </summary>
+        public static string SheetDetails {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17391), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sheet Dimention Font Size.
+        /// </summary>
+        public static string SheetDimentionFontSize {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17416), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sheet Grain.
+        /// </summary>
+        public static string SheetGrain {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17461), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sheet Length.
+        /// </summary>
+        public static string SheetLength {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17482), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sheet Line Thickness.
+        /// </summary>
+        public static string SheetLineThickness {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17505), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sheet Material.
+        /// </summary>
+        public static string SheetMaterial {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17542), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sheet material needs to be set if you want to optimize your pieces. Without sheet materials you can still review measurement for each piece without materials..
+        /// </summary>
+        public static string SheetMaterialNeedsToBeSetIfYouWantToOptimizePieces {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17569), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar To create a new material or modify existing materials click the Sheet Materials sub-tab or double click the material button in the  drawing control..
+        /// </summary>
+        public static string SheetMaterials {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17670), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Select Sheet Material.
+        /// </summary>
+        public static string SheetMaterialSelector {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17699), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sheet Manager.
+        /// </summary>
+        public static string SheetMaterialsManager {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17742), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sheet Pieces.
+        /// </summary>
+        public static string SheetPieces {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17785), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sheets.
+        /// </summary>
+        public static string Sheets {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17808), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Max Sheet Size.
+        /// </summary>
+        public static string SheetSize {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17821), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sheets of this material or replace.
+        /// </summary>
+        public static string SheetsOfThisMaterial {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17840), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sheet Trim.
+        /// </summary>
+        public static string SheetTrim {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17881), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sheet Utilization Graph.
+        /// </summary>
+        public static string SheetUtilizationGraph {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17900), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sheet Wastage.
+        /// </summary>
+        public static string SheetWastage {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17943), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sheet Width.
+        /// </summary>
+        public static string SheetWidth {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17968), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Short Cut.
+        /// </summary>
+        public static string ShortCut {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(17989), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Short Name.
+        /// </summary>
+        public static string ShortName {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(18006), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Signature.
+        /// </summary>
+        public static string Signature {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(18025), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Simplified.
+        /// </summary>
+        public static string Simplified {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(18044), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Single Labels Print.
+        /// </summary>
+        public static string SingleLabelsPrint {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(18065), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Single Report Print.
+        /// </summary>
+        public static string SingleReportPrint {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(18100), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Some pieces weren&apos;t able to be placed on the screen. Check the screen diagrams to see which pieces were not placed..
+        /// </summary>
+        public static string SomePiecesWereNotPlaced {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(18135), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Source.
+        /// </summary>
+        public static string Source {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(18182), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Specify Path.
+        /// </summary>
+        public static string SpecifyPath {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(18195), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Square Feet.
+        /// </summary>
+        public static string SquareFeet {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(18218), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Square Meters.
+        /// </summary>
+        public static string SquareMeters {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(18239), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Square Units.
+        /// </summary>
+        public static string SquareUnits {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(18264), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Square Yards.
+        /// </summary>
+        public static string SquareYards {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(18287), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Step 1.
+        /// </summary>
+        public static string Step1 {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(18310), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Step 2.
+        /// </summary>
+        public static string Step2 {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(18321), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Step 3.
+        /// </summary>
+        public static string Step3 {
+            get {
+                return ResourceManager.GetString(A.ce09de9e7843d682bf847380988e592b5.ce25ba6754889d22b88354f567f12a616(18332), c0079af0280dda6c6c05e9a8ea435fd52);
+            }
+        }
+    }
+}
