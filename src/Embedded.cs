@@ -253,9 +253,11 @@ namespace Embedded
             // compared.
             if (args.Name.StartsWith(resourceName))
             {
-                Stream resourceStream = executingAssembly.GetManifestResourceStream(resourceName);
-                byte[] assemblyData = ResourceDecoder.DecodeResource(resourceStream);
-                return Assembly.Load(assemblyData);
+                using (Stream resourceStream = executingAssembly.GetManifestResourceStream(resourceName))
+                {
+                    byte[] assemblyData = ResourceDecoder.DecodeResource(resourceStream);
+                    return Assembly.Load(assemblyData);
+                }
             }
             return null;
         }
