@@ -20,7 +20,7 @@ namespace RensaVan.Properties
             get {
                 return ResourceManager.GetString(
                     Embedded.StringTable.ReadString(23174),
-                    c0079af0280dda6c6c05e9a8ea435fd52);
+                    resourceCulture);
             }
         }
         
@@ -28,7 +28,7 @@ namespace RensaVan.Properties
             get {
                 return ResourceManager.GetString(
                     Embedded.StringTable.ReadString(23213),
-                    c0079af0280dda6c6c05e9a8ea435fd52);
+                    resourceCulture);
             }
         }
         
@@ -36,7 +36,7 @@ namespace RensaVan.Properties
             get {
                 return ResourceManager.GetString(
                     Embedded.StringTable.ReadString(23244),
-                    c0079af0280dda6c6c05e9a8ea435fd52);
+                    resourceCulture);
             }
         }
         
@@ -44,7 +44,7 @@ namespace RensaVan.Properties
             get {
                 return ResourceManager.GetString(
                     Embedded.StringTable.ReadString(23281),
-                    c0079af0280dda6c6c05e9a8ea435fd52);
+                    resourceCulture);
             }
         }
         
@@ -52,7 +52,7 @@ namespace RensaVan.Properties
             get {
                 return ResourceManager.GetString(
                     Embedded.StringTable.ReadString(23314),
-                    c0079af0280dda6c6c05e9a8ea435fd52);
+                    resourceCulture);
             }
         }
         
@@ -60,7 +60,7 @@ namespace RensaVan.Properties
             get {
                 return ResourceManager.GetString(
                     Embedded.StringTable.ReadString(23343),
-                    c0079af0280dda6c6c05e9a8ea435fd52);
+                    resourceCulture);
             }
         }
         
@@ -68,7 +68,7 @@ namespace RensaVan.Properties
             get {
                 return ResourceManager.GetString(
                     Embedded.StringTable.ReadString(23374),
-                    c0079af0280dda6c6c05e9a8ea435fd52);
+                    resourceCulture);
             }
         }
         
@@ -76,7 +76,7 @@ namespace RensaVan.Properties
             get {
                 return ResourceManager.GetString(
                     Embedded.StringTable.ReadString(23409),
-                    c0079af0280dda6c6c05e9a8ea435fd52);
+                    resourceCulture);
             }
         }
         
@@ -84,7 +84,7 @@ namespace RensaVan.Properties
             get {
                 return ResourceManager.GetString(
                     Embedded.StringTable.ReadString(23442),
-                    c0079af0280dda6c6c05e9a8ea435fd52);
+                    resourceCulture);
             }
         }
         
@@ -92,7 +92,7 @@ namespace RensaVan.Properties
             get {
                 return ResourceManager.GetString(
                     Embedded.StringTable.ReadString(23481),
-                    c0079af0280dda6c6c05e9a8ea435fd52);
+                    resourceCulture);
             }
         }
         
@@ -100,7 +100,7 @@ namespace RensaVan.Properties
             get {
                 return ResourceManager.GetString(
                     Embedded.StringTable.ReadString(23522),
-                    c0079af0280dda6c6c05e9a8ea435fd52);
+                    resourceCulture);
             }
         }
         
@@ -108,7 +108,7 @@ namespace RensaVan.Properties
             get {
                 return ResourceManager.GetString(
                     Embedded.StringTable.ReadString(23559),
-                    c0079af0280dda6c6c05e9a8ea435fd52);
+                    resourceCulture);
             }
         }
         
@@ -116,7 +116,7 @@ namespace RensaVan.Properties
             get {
                 return ResourceManager.GetString(
                     Embedded.StringTable.ReadString(23582),
-                    c0079af0280dda6c6c05e9a8ea435fd52);
+                    resourceCulture);
             }
         }
         
@@ -124,7 +124,7 @@ namespace RensaVan.Properties
             get {
                 return ResourceManager.GetString(
                     Embedded.StringTable.ReadString(23615),
-                    c0079af0280dda6c6c05e9a8ea435fd52);
+                    resourceCulture);
             }
         }
         
@@ -132,7 +132,7 @@ namespace RensaVan.Properties
             get {
                 return ResourceManager.GetString(
                     Embedded.StringTable.ReadString(23726),
-                    c0079af0280dda6c6c05e9a8ea435fd52);
+                    resourceCulture);
             }
         }
         
@@ -140,7 +140,7 @@ namespace RensaVan.Properties
             get {
                 return ResourceManager.GetString(
                     Embedded.StringTable.ReadString(23743),
-                    c0079af0280dda6c6c05e9a8ea435fd52);
+                    resourceCulture);
             }
         }
         
@@ -148,7 +148,7 @@ namespace RensaVan.Properties
             get {
                 return ResourceManager.GetString(
                     Embedded.StringTable.ReadString(23766),
-                    c0079af0280dda6c6c05e9a8ea435fd52);
+                    resourceCulture);
             }
         }
         
@@ -156,7 +156,7 @@ namespace RensaVan.Properties
             get {
                 return ResourceManager.GetString(
                     Embedded.StringTable.ReadString(23793),
-                    c0079af0280dda6c6c05e9a8ea435fd52);
+                    resourceCulture);
             }
         }
         
@@ -164,7 +164,7 @@ namespace RensaVan.Properties
             get {
                 return ResourceManager.GetString(
                     Embedded.StringTable.ReadString(23812),
-                    c0079af0280dda6c6c05e9a8ea435fd52);
+                    resourceCulture);
             }
         }
         
@@ -172,7 +172,7 @@ namespace RensaVan.Properties
             get {
                 return ResourceManager.GetString(
                     Embedded.StringTable.ReadString(23835),
-                    c0079af0280dda6c6c05e9a8ea435fd52);
+                    resourceCulture);
             }
         }
         
@@ -180,7 +180,7 @@ namespace RensaVan.Properties
             get {
                 return ResourceManager.GetString(
                     Embedded.StringTable.ReadString(23850),
-                    c0079af0280dda6c6c05e9a8ea435fd52);
+                    resourceCulture);
             }
         }
         
@@ -188,7 +188,7 @@ namespace RensaVan.Properties
             get {
                 return ResourceManager.GetString(
                     Embedded.StringTable.ReadString(23863),
-                    c0079af0280dda6c6c05e9a8ea435fd52);
+                    resourceCulture);
             }
         }
     }

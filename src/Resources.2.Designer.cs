@@ -17,7 +17,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string DefaultCustomerDetails {
             get {
-                return ResourceManager.GetString("DefaultCustomerDetails", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("DefaultCustomerDetails", resourceCulture);
             }
         }
         
@@ -26,7 +26,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string DefaultDeliveryDetails {
             get {
-                return ResourceManager.GetString("DefaultDeliveryDetails", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("DefaultDeliveryDetails", resourceCulture);
             }
         }
         
@@ -35,7 +35,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string DefaultJobDetails {
             get {
-                return ResourceManager.GetString("DefaultJobDetails", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("DefaultJobDetails", resourceCulture);
             }
         }
         
@@ -44,7 +44,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string DefaultPath {
             get {
-                return ResourceManager.GetString("DefaultPath", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("DefaultPath", resourceCulture);
             }
         }
         
@@ -53,7 +53,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Delete {
             get {
-                return ResourceManager.GetString("Delete", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Delete", resourceCulture);
             }
         }
         
@@ -62,7 +62,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string DeleteItems {
             get {
-                return ResourceManager.GetString("DeleteItems", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("DeleteItems", resourceCulture);
             }
         }
         
@@ -71,7 +71,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string DeleteMaterial {
             get {
-                return ResourceManager.GetString("DeleteMaterial", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("DeleteMaterial", resourceCulture);
             }
         }
         
@@ -80,7 +80,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string DeletePiece {
             get {
-                return ResourceManager.GetString("DeletePiece", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("DeletePiece", resourceCulture);
             }
         }
         
@@ -89,7 +89,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string DeliverTo {
             get {
-                return ResourceManager.GetString("DeliverTo", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("DeliverTo", resourceCulture);
             }
         }
         
@@ -98,7 +98,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string DeliveryCharge {
             get {
-                return ResourceManager.GetString("DeliveryCharge", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("DeliveryCharge", resourceCulture);
             }
         }
         
@@ -107,7 +107,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string DeliveryDetails {
             get {
-                return ResourceManager.GetString("DeliveryDetails", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("DeliveryDetails", resourceCulture);
             }
         }
         
@@ -116,7 +116,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string DevelopedBy {
             get {
-                return ResourceManager.GetString("DevelopedBy", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("DevelopedBy", resourceCulture);
             }
         }
         
@@ -125,7 +125,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Dimensions {
             get {
-                return ResourceManager.GetString("Dimensions", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Dimensions", resourceCulture);
             }
         }
         
@@ -134,7 +134,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string DisplayCutLines {
             get {
-                return ResourceManager.GetString("DisplayCutLines", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("DisplayCutLines", resourceCulture);
             }
         }
         
@@ -143,7 +143,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string DisplayText {
             get {
-                return ResourceManager.GetString("DisplayText", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("DisplayText", resourceCulture);
             }
         }
         
@@ -152,7 +152,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string DisplayThickness {
             get {
-                return ResourceManager.GetString("DisplayThickness", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("DisplayThickness", resourceCulture);
             }
         }
         
@@ -161,7 +161,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string DontAskAgain {
             get {
-                return ResourceManager.GetString("DontAskAgain", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("DontAskAgain", resourceCulture);
             }
         }
         
@@ -170,7 +170,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string DrawingExchangeFormat {
             get {
-                return ResourceManager.GetString("DrawingExchangeFormat", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("DrawingExchangeFormat", resourceCulture);
             }
         }
         
@@ -179,7 +179,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Duplicate {
             get {
-                return ResourceManager.GetString("Duplicate", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Duplicate", resourceCulture);
             }
         }
         
@@ -188,7 +188,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string DuplicateMaterialName {
             get {
-                return ResourceManager.GetString("DuplicateMaterialName", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("DuplicateMaterialName", resourceCulture);
             }
         }
         
@@ -197,7 +197,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Edge {
             get {
-                return ResourceManager.GetString("Edge", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Edge", resourceCulture);
             }
         }
         
@@ -206,7 +206,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgedAllRound {
             get {
-                return ResourceManager.GetString("EdgedAllRound", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgedAllRound", resourceCulture);
             }
         }
         
@@ -215,7 +215,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgeLength {
             get {
-                return ResourceManager.GetString("EdgeLength", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgeLength", resourceCulture);
             }
         }
         
@@ -224,7 +224,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgeLength1 {
             get {
-                return ResourceManager.GetString("EdgeLength1", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgeLength1", resourceCulture);
             }
         }
         
@@ -233,7 +233,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgeLength2 {
             get {
-                return ResourceManager.GetString("EdgeLength2", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgeLength2", resourceCulture);
             }
         }
         
@@ -242,7 +242,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgeThickness {
             get {
-                return ResourceManager.GetString("EdgeThickness", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgeThickness", resourceCulture);
             }
         }
         
@@ -251,7 +251,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgeWidth {
             get {
-                return ResourceManager.GetString("EdgeWidth", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgeWidth", resourceCulture);
             }
         }
         
@@ -260,7 +260,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgeWidth1 {
             get {
-                return ResourceManager.GetString("EdgeWidth1", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgeWidth1", resourceCulture);
             }
         }
         
@@ -269,7 +269,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgeWidth2 {
             get {
-                return ResourceManager.GetString("EdgeWidth2", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgeWidth2", resourceCulture);
             }
         }
         
@@ -278,7 +278,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Edging {
             get {
-                return ResourceManager.GetString("Edging", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Edging", resourceCulture);
             }
         }
         
@@ -287,7 +287,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgingCharge {
             get {
-                return ResourceManager.GetString("EdgingCharge", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgingCharge", resourceCulture);
             }
         }
         
@@ -296,7 +296,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgingDetails {
             get {
-                return ResourceManager.GetString("EdgingDetails", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgingDetails", resourceCulture);
             }
         }
         
@@ -305,7 +305,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgingItemDetails {
             get {
-                return ResourceManager.GetString("EdgingItemDetails", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgingItemDetails", resourceCulture);
             }
         }
         
@@ -314,7 +314,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgingItemList {
             get {
-                return ResourceManager.GetString("EdgingItemList", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgingItemList", resourceCulture);
             }
         }
         
@@ -323,7 +323,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgingLegend {
             get {
-                return ResourceManager.GetString("EdgingLegend", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgingLegend", resourceCulture);
             }
         }
         
@@ -332,7 +332,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgingLength {
             get {
-                return ResourceManager.GetString("EdgingLength", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgingLength", resourceCulture);
             }
         }
         
@@ -341,7 +341,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgingLength1 {
             get {
-                return ResourceManager.GetString("EdgingLength1", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgingLength1", resourceCulture);
             }
         }
         
@@ -350,7 +350,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgingLength2 {
             get {
-                return ResourceManager.GetString("EdgingLength2", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgingLength2", resourceCulture);
             }
         }
         
@@ -359,7 +359,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgingLineThickness {
             get {
-                return ResourceManager.GetString("EdgingLineThickness", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgingLineThickness", resourceCulture);
             }
         }
         
@@ -368,7 +368,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgingLLWW {
             get {
-                return ResourceManager.GetString("EdgingLLWW", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgingLLWW", resourceCulture);
             }
         }
         
@@ -377,7 +377,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgingMaterial {
             get {
-                return ResourceManager.GetString("EdgingMaterial", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgingMaterial", resourceCulture);
             }
         }
         
@@ -386,7 +386,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgingMaterialNeedsToBeSet {
             get {
-                return ResourceManager.GetString("EdgingMaterialNeedsToBeSet", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgingMaterialNeedsToBeSet", resourceCulture);
             }
         }
         
@@ -395,7 +395,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgingMaterials {
             get {
-                return ResourceManager.GetString("EdgingMaterials", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgingMaterials", resourceCulture);
             }
         }
         
@@ -404,7 +404,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgingMaterialsManager {
             get {
-                return ResourceManager.GetString("EdgingMaterialsManager", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgingMaterialsManager", resourceCulture);
             }
         }
         
@@ -413,7 +413,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgingNotFound {
             get {
-                return ResourceManager.GetString("EdgingNotFound", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgingNotFound", resourceCulture);
             }
         }
         
@@ -422,7 +422,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgingTypeA {
             get {
-                return ResourceManager.GetString("EdgingTypeA", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgingTypeA", resourceCulture);
             }
         }
         
@@ -431,7 +431,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgingTypeB {
             get {
-                return ResourceManager.GetString("EdgingTypeB", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgingTypeB", resourceCulture);
             }
         }
         
@@ -440,7 +440,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgingWidth {
             get {
-                return ResourceManager.GetString("EdgingWidth", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgingWidth", resourceCulture);
             }
         }
         
@@ -449,7 +449,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgingWidth1 {
             get {
-                return ResourceManager.GetString("EdgingWidth1", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgingWidth1", resourceCulture);
             }
         }
         
@@ -458,7 +458,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EdgingWidth2 {
             get {
-                return ResourceManager.GetString("EdgingWidth2", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EdgingWidth2", resourceCulture);
             }
         }
         
@@ -467,7 +467,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Edit {
             get {
-                return ResourceManager.GetString("Edit", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Edit", resourceCulture);
             }
         }
         
@@ -476,7 +476,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EditHardwareType {
             get {
-                return ResourceManager.GetString("EditHardwareType", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EditHardwareType", resourceCulture);
             }
         }
         
@@ -485,7 +485,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EditMaterial {
             get {
-                return ResourceManager.GetString("EditMaterial", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EditMaterial", resourceCulture);
             }
         }
         
@@ -494,7 +494,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EditPiece {
             get {
-                return ResourceManager.GetString("EditPiece", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EditPiece", resourceCulture);
             }
         }
         
@@ -503,7 +503,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EffectonPiece {
             get {
-                return ResourceManager.GetString("EffectonPiece", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EffectonPiece", resourceCulture);
             }
         }
         
@@ -512,7 +512,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Email {
             get {
-                return ResourceManager.GetString("Email", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Email", resourceCulture);
             }
         }
         
@@ -521,7 +521,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EmailAddress {
             get {
-                return ResourceManager.GetString("EmailAddress", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EmailAddress", resourceCulture);
             }
         }
         
@@ -531,7 +531,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string EnteredValueIsNotTheCorrectDataType {
             get {
-                return ResourceManager.GetString("EnteredValueIsNotTheCorrectDataType", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("EnteredValueIsNotTheCorrectDataType", resourceCulture);
             }
         }
         
@@ -540,7 +540,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Error {
             get {
-                return ResourceManager.GetString("Error", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Error", resourceCulture);
             }
         }
         
@@ -549,7 +549,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ErrorCreatingMainView {
             get {
-                return ResourceManager.GetString("ErrorCreatingMainView", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ErrorCreatingMainView", resourceCulture);
             }
         }
         
@@ -559,7 +559,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ErrorDeletingLinkedImage {
             get {
-                return ResourceManager.GetString("ErrorDeletingLinkedImage", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ErrorDeletingLinkedImage", resourceCulture);
             }
         }
         
@@ -569,7 +569,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ErrorExporting {
             get {
-                return ResourceManager.GetString("ErrorExporting", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ErrorExporting", resourceCulture);
             }
         }
         
@@ -579,7 +579,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ErrorExportingToDXF {
             get {
-                return ResourceManager.GetString("ErrorExportingToDXF", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ErrorExportingToDXF", resourceCulture);
             }
         }
         
@@ -589,7 +589,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ErrorExportingToPNG {
             get {
-                return ResourceManager.GetString("ErrorExportingToPNG", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ErrorExportingToPNG", resourceCulture);
             }
         }
         
@@ -599,7 +599,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ErrorInPaste {
             get {
-                return ResourceManager.GetString("ErrorInPaste", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ErrorInPaste", resourceCulture);
             }
         }
         
@@ -609,7 +609,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ErrorLoading {
             get {
-                return ResourceManager.GetString("ErrorLoading", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ErrorLoading", resourceCulture);
             }
         }
         
@@ -619,7 +619,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ErrorLoadingAutoCompleteItems {
             get {
-                return ResourceManager.GetString("ErrorLoadingAutoCompleteItems", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ErrorLoadingAutoCompleteItems", resourceCulture);
             }
         }
         
@@ -629,7 +629,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ErrorLoadingDashPatters {
             get {
-                return ResourceManager.GetString("ErrorLoadingDashPatters", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ErrorLoadingDashPatters", resourceCulture);
             }
         }
         
@@ -639,7 +639,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ErrorLoadingEdging {
             get {
-                return ResourceManager.GetString("ErrorLoadingEdging", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ErrorLoadingEdging", resourceCulture);
             }
         }
         
@@ -649,7 +649,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ErrorLoadingHardware {
             get {
-                return ResourceManager.GetString("ErrorLoadingHardware", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ErrorLoadingHardware", resourceCulture);
             }
         }
         
@@ -659,7 +659,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ErrorLoadingSheets {
             get {
-                return ResourceManager.GetString("ErrorLoadingSheets", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ErrorLoadingSheets", resourceCulture);
             }
         }
         
@@ -669,7 +669,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ErrorOpening {
             get {
-                return ResourceManager.GetString("ErrorOpening", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ErrorOpening", resourceCulture);
             }
         }
         
@@ -679,7 +679,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ErrorOptimizing {
             get {
-                return ResourceManager.GetString("ErrorOptimizing", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ErrorOptimizing", resourceCulture);
             }
         }
         
@@ -690,7 +690,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ErrorRetrievingRegionalSettings {
             get {
-                return ResourceManager.GetString("ErrorRetrievingRegionalSettings", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ErrorRetrievingRegionalSettings", resourceCulture);
             }
         }
         
@@ -700,7 +700,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ErrorSaving {
             get {
-                return ResourceManager.GetString("ErrorSaving", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ErrorSaving", resourceCulture);
             }
         }
         
@@ -710,7 +710,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ErrorSavingEdging {
             get {
-                return ResourceManager.GetString("ErrorSavingEdging", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ErrorSavingEdging", resourceCulture);
             }
         }
         
@@ -720,7 +720,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ErrorSavingSheets {
             get {
-                return ResourceManager.GetString("ErrorSavingSheets", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ErrorSavingSheets", resourceCulture);
             }
         }
         
@@ -729,7 +729,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Example {
             get {
-                return ResourceManager.GetString("Example", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Example", resourceCulture);
             }
         }
         
@@ -738,7 +738,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ExcludeEdgingThickness {
             get {
-                return ResourceManager.GetString("ExcludeEdgingThickness", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ExcludeEdgingThickness", resourceCulture);
             }
         }
         
@@ -747,7 +747,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Exit {
             get {
-                return ResourceManager.GetString("Exit", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Exit", resourceCulture);
             }
         }
         
@@ -756,7 +756,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Expected {
             get {
-                return ResourceManager.GetString("Expected", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Expected", resourceCulture);
             }
         }
         
@@ -765,7 +765,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ExportCSV {
             get {
-                return ResourceManager.GetString("ExportCSV", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ExportCSV", resourceCulture);
             }
         }
         
@@ -774,7 +774,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ExportError {
             get {
-                return ResourceManager.GetString("ExportError", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ExportError", resourceCulture);
             }
         }
         
@@ -783,7 +783,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ExportItemsFromCSV {
             get {
-                return ResourceManager.GetString("ExportItemsFromCSV", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ExportItemsFromCSV", resourceCulture);
             }
         }
         
@@ -792,7 +792,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ExportToCSV {
             get {
-                return ResourceManager.GetString("ExportToCSV", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ExportToCSV", resourceCulture);
             }
         }
         
@@ -801,7 +801,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ExportToDXF {
             get {
-                return ResourceManager.GetString("ExportToDXF", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ExportToDXF", resourceCulture);
             }
         }
         
@@ -810,7 +810,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Fax {
             get {
-                return ResourceManager.GetString("Fax", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Fax", resourceCulture);
             }
         }
         
@@ -819,7 +819,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string FaxNo {
             get {
-                return ResourceManager.GetString("FaxNo", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("FaxNo", resourceCulture);
             }
         }
         
@@ -828,7 +828,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string FaxNumber {
             get {
-                return ResourceManager.GetString("FaxNumber", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("FaxNumber", resourceCulture);
             }
         }
         
@@ -837,7 +837,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string File {
             get {
-                return ResourceManager.GetString("File", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("File", resourceCulture);
             }
         }
         
@@ -846,7 +846,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string FileNotFound {
             get {
-                return ResourceManager.GetString("FileNotFound", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("FileNotFound", resourceCulture);
             }
         }
         
@@ -855,7 +855,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string FillColour {
             get {
-                return ResourceManager.GetString("FillColour", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("FillColour", resourceCulture);
             }
         }
         
@@ -864,7 +864,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string FilterHardwareList {
             get {
-                return ResourceManager.GetString("FilterHardwareList", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("FilterHardwareList", resourceCulture);
             }
         }
         
@@ -873,7 +873,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string FilterMaterialsList {
             get {
-                return ResourceManager.GetString("FilterMaterialsList", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("FilterMaterialsList", resourceCulture);
             }
         }
         
@@ -882,7 +882,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Finish {
             get {
-                return ResourceManager.GetString("Finish", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Finish", resourceCulture);
             }
         }
         
@@ -891,7 +891,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string First {
             get {
-                return ResourceManager.GetString("First", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("First", resourceCulture);
             }
         }
         
@@ -900,7 +900,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string FontColour {
             get {
-                return ResourceManager.GetString("FontColour", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("FontColour", resourceCulture);
             }
         }
         
@@ -909,7 +909,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string FontSettings {
             get {
-                return ResourceManager.GetString("FontSettings", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("FontSettings", resourceCulture);
             }
         }
         
@@ -918,7 +918,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Found {
             get {
-                return ResourceManager.GetString("Found", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Found", resourceCulture);
             }
         }
         
@@ -927,7 +927,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string FullSheetPrice {
             get {
-                return ResourceManager.GetString("FullSheetPrice", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("FullSheetPrice", resourceCulture);
             }
         }
         
@@ -936,7 +936,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string GeneralCompanyDetails {
             get {
-                return ResourceManager.GetString("GeneralCompanyDetails", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("GeneralCompanyDetails", resourceCulture);
             }
         }
         
@@ -945,7 +945,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string GeneratedUsingLorlaLia {
             get {
-                return ResourceManager.GetString("GeneratedUsingLorlaLia", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("GeneratedUsingLorlaLia", resourceCulture);
             }
         }
         
@@ -954,7 +954,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string GeneratedUsingLorlaLiaShort {
             get {
-                return ResourceManager.GetString("GeneratedUsingLorlaLiaShort", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("GeneratedUsingLorlaLiaShort", resourceCulture);
             }
         }
         
@@ -963,7 +963,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Generic {
             get {
-                return ResourceManager.GetString("Generic", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Generic", resourceCulture);
             }
         }
         
@@ -972,7 +972,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string GetRegistrationCode {
             get {
-                return ResourceManager.GetString("GetRegistrationCode", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("GetRegistrationCode", resourceCulture);
             }
         }
         
@@ -981,7 +981,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Good {
             get {
-                return ResourceManager.GetString("Good", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Good", resourceCulture);
             }
         }
         
@@ -990,7 +990,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string GPSCoords {
             get {
-                return ResourceManager.GetString("GPSCoords", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("GPSCoords", resourceCulture);
             }
         }
         
@@ -999,7 +999,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Grain {
             get {
-                return ResourceManager.GetString("Grain", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Grain", resourceCulture);
             }
         }
         
@@ -1008,7 +1008,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string GrainDirection {
             get {
-                return ResourceManager.GetString("GrainDirection", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("GrainDirection", resourceCulture);
             }
         }
         
@@ -1017,7 +1017,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string GrainFollowsLengthOfSheet {
             get {
-                return ResourceManager.GetString("GrainFollowsLengthOfSheet", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("GrainFollowsLengthOfSheet", resourceCulture);
             }
         }
         
@@ -1026,7 +1026,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string GrandTotal {
             get {
-                return ResourceManager.GetString("GrandTotal", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("GrandTotal", resourceCulture);
             }
         }
         
@@ -1035,7 +1035,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Green {
             get {
-                return ResourceManager.GetString("Green", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Green", resourceCulture);
             }
         }
         
@@ -1044,7 +1044,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Grooves {
             get {
-                return ResourceManager.GetString("Grooves", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Grooves", resourceCulture);
             }
         }
         
@@ -1053,7 +1053,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Group {
             get {
-                return ResourceManager.GetString("Group", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Group", resourceCulture);
             }
         }
         
@@ -1062,7 +1062,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string GroupAtBottom {
             get {
-                return ResourceManager.GetString("GroupAtBottom", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("GroupAtBottom", resourceCulture);
             }
         }
         
@@ -1071,7 +1071,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Hardware {
             get {
-                return ResourceManager.GetString("Hardware", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Hardware", resourceCulture);
             }
         }
         
@@ -1080,7 +1080,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string HardwareItemDetails {
             get {
-                return ResourceManager.GetString("HardwareItemDetails", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("HardwareItemDetails", resourceCulture);
             }
         }
         
@@ -1089,7 +1089,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string HardwareItemList {
             get {
-                return ResourceManager.GetString("HardwareItemList", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("HardwareItemList", resourceCulture);
             }
         }
         
@@ -1098,7 +1098,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string HardwareTypeDetails {
             get {
-                return ResourceManager.GetString("HardwareTypeDetails", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("HardwareTypeDetails", resourceCulture);
             }
         }
         
@@ -1107,7 +1107,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string HardwareTypeNeedsToBeSet {
             get {
-                return ResourceManager.GetString("HardwareTypeNeedsToBeSet", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("HardwareTypeNeedsToBeSet", resourceCulture);
             }
         }
         
@@ -1116,7 +1116,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string HardwareTypes {
             get {
-                return ResourceManager.GetString("HardwareTypes", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("HardwareTypes", resourceCulture);
             }
         }
         
@@ -1125,7 +1125,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string HardwareTypesManager {
             get {
-                return ResourceManager.GetString("HardwareTypesManager", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("HardwareTypesManager", resourceCulture);
             }
         }
         
@@ -1134,7 +1134,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string HasGrain {
             get {
-                return ResourceManager.GetString("HasGrain", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("HasGrain", resourceCulture);
             }
         }
     }

@@ -9,7 +9,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Qty {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(14568), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(14568), resourceCulture);
             }
         }
         
@@ -18,7 +18,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Quantity {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(14575), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(14575), resourceCulture);
             }
         }
         
@@ -27,7 +27,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string QuantityMustBe1OrMore {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(14592), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(14592), resourceCulture);
             }
         }
         
@@ -36,7 +36,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Question {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(14635), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(14635), resourceCulture);
             }
         }
         
@@ -45,7 +45,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Quote {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(14652), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(14652), resourceCulture);
             }
         }
         
@@ -54,7 +54,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string QuoteCode {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(14663), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(14663), resourceCulture);
             }
         }
         
@@ -63,7 +63,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string QuoteDate {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(14682), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(14682), resourceCulture);
             }
         }
         
@@ -72,7 +72,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string QuoteFrom {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(14701), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(14701), resourceCulture);
             }
         }
         
@@ -81,7 +81,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string QuoteNumber {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(14720), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(14720), resourceCulture);
             }
         }
         
@@ -90,7 +90,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string QuoteTo {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(14743), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(14743), resourceCulture);
             }
         }
         
@@ -99,7 +99,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string RandomSeed {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(14758), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(14758), resourceCulture);
             }
         }
         
@@ -108,7 +108,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ReCalculate {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(14779), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(14779), resourceCulture);
             }
         }
         
@@ -117,7 +117,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string RecalculationRequired {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(14802), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(14802), resourceCulture);
             }
         }
         
@@ -126,7 +126,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string RecentFiles {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(14845), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(14845), resourceCulture);
             }
         }
         
@@ -135,7 +135,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Recommended {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(14868), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(14868), resourceCulture);
             }
         }
         
@@ -144,7 +144,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Red {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(14891), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(14891), resourceCulture);
             }
         }
         
@@ -153,7 +153,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Reference {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(14898), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(14898), resourceCulture);
             }
         }
         
@@ -162,7 +162,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Register {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(14917), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(14917), resourceCulture);
             }
         }
         
@@ -171,7 +171,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string RegisterLorlalia {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(14934), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(14934), resourceCulture);
             }
         }
         
@@ -180,7 +180,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string RegistrationIntro {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(14963), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(14963), resourceCulture);
             }
         }
         
@@ -189,7 +189,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string RegistrationReset {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(14998), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(14998), resourceCulture);
             }
         }
         
@@ -198,7 +198,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string RegNumber {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15033), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15033), resourceCulture);
             }
         }
         
@@ -207,7 +207,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ReOptimizationChangesResults {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15052), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15052), resourceCulture);
             }
         }
         
@@ -216,7 +216,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ReoptimizationRequired {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15109), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15109), resourceCulture);
             }
         }
         
@@ -225,7 +225,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Reoptimize {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15154), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15154), resourceCulture);
             }
         }
         
@@ -234,7 +234,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ReplaceExistingMaterials {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15175), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15175), resourceCulture);
             }
         }
         
@@ -243,7 +243,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Replacement {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15224), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15224), resourceCulture);
             }
         }
         
@@ -252,7 +252,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ReplacementColumn {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15247), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15247), resourceCulture);
             }
         }
         
@@ -261,7 +261,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ReportABug {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15282), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15282), resourceCulture);
             }
         }
         
@@ -270,7 +270,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Reports {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15303), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15303), resourceCulture);
             }
         }
         
@@ -279,7 +279,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ReportsHaveAlreadyBeenFinalized {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15318), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15318), resourceCulture);
             }
         }
         
@@ -288,7 +288,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ReportsNeedToBeFinalizedFirst {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15381), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15381), resourceCulture);
             }
         }
         
@@ -297,7 +297,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ReportTagInput {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15440), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15440), resourceCulture);
             }
         }
         
@@ -306,7 +306,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ReportTags {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15469), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15469), resourceCulture);
             }
         }
         
@@ -315,7 +315,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Representative {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15490), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15490), resourceCulture);
             }
         }
         
@@ -324,7 +324,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ResetColumnWidths {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15519), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15519), resourceCulture);
             }
         }
         
@@ -333,7 +333,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ResetLicense {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15554), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15554), resourceCulture);
             }
         }
         
@@ -342,7 +342,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ResetRegistrationCode {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15579), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15579), resourceCulture);
             }
         }
         
@@ -351,7 +351,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ResourceName {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15622), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15622), resourceCulture);
             }
         }
         
@@ -360,7 +360,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Resources1 {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15647), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15647), resourceCulture);
             }
         }
         
@@ -369,7 +369,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ResourcesSummary {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15668), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15668), resourceCulture);
             }
         }
         
@@ -378,7 +378,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string RestoreAllTabsToDefaults {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15701), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15701), resourceCulture);
             }
         }
         
@@ -387,7 +387,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string RestoreCurrentTabToDefaultSettings {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15750), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15750), resourceCulture);
             }
         }
         
@@ -396,7 +396,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string RestoreDefaults {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15819), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15819), resourceCulture);
             }
         }
         
@@ -405,7 +405,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string RestoreMaterials {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15850), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15850), resourceCulture);
             }
         }
         
@@ -414,7 +414,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string RollLength {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15883), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15883), resourceCulture);
             }
         }
         
@@ -423,7 +423,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string RotateIfNoGrain {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15904), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15904), resourceCulture);
             }
         }
         
@@ -432,7 +432,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string RotateLayout {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15935), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15935), resourceCulture);
             }
         }
         
@@ -441,7 +441,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string RotateRegardlessofGrain {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(15960), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(15960), resourceCulture);
             }
         }
         
@@ -450,7 +450,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string RoutedPropertyChangingEventArgs_CancelSet_InvalidOperation {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16007), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16007), resourceCulture);
             }
         }
         
@@ -459,7 +459,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string RunOptimizer {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16124), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16124), resourceCulture);
             }
         }
         
@@ -468,7 +468,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string S {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16149), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16149), resourceCulture);
             }
         }
         
@@ -477,7 +477,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SameAsMaterial {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16152), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16152), resourceCulture);
             }
         }
         
@@ -486,7 +486,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Save {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16181), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16181), resourceCulture);
             }
         }
         
@@ -495,7 +495,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SaveAs {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16190), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16190), resourceCulture);
             }
         }
         
@@ -504,7 +504,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SaveAsPNG {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16203), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16203), resourceCulture);
             }
         }
         
@@ -513,7 +513,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SaveChanges {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16222), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16222), resourceCulture);
             }
         }
         
@@ -522,7 +522,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ScaleToFit {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16245), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16245), resourceCulture);
             }
         }
         
@@ -531,7 +531,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ScreenDiagrams {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16266), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16266), resourceCulture);
             }
         }
         
@@ -540,7 +540,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SelectAHardwareType {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16295), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16295), resourceCulture);
             }
         }
         
@@ -549,7 +549,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SelectAMaterial {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16334), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16334), resourceCulture);
             }
         }
         
@@ -558,7 +558,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SelectAReportToPrint {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16365), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16365), resourceCulture);
             }
         }
         
@@ -567,7 +567,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SelectedLayoutSummary {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16406), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16406), resourceCulture);
             }
         }
         
@@ -576,7 +576,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SelectedMaterial {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16449), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16449), resourceCulture);
             }
         }
         
@@ -585,7 +585,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SelectedMaterialSummary {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16482), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16482), resourceCulture);
             }
         }
         
@@ -594,7 +594,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SelectedPieces {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16529), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16529), resourceCulture);
             }
         }
         
@@ -603,7 +603,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SelectTheLabelsYouWantToPrint {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16558), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16558), resourceCulture);
             }
         }
         
@@ -612,7 +612,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SelectTheLabelYouWantToPrint {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16617), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16617), resourceCulture);
             }
         }
         
@@ -621,7 +621,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SelectTheMeasurementType {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16674), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16674), resourceCulture);
             }
         }
         
@@ -630,7 +630,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SelectTheReplacementMaterialsBelow {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16723), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16723), resourceCulture);
             }
         }
         
@@ -639,7 +639,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SelectTheReportsYouWantToPrint {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16792), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16792), resourceCulture);
             }
         }
         
@@ -648,7 +648,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SelectTheReportYouWantToPrint {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16853), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16853), resourceCulture);
             }
         }
         
@@ -657,7 +657,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SelectYourTheme {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16912), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16912), resourceCulture);
             }
         }
         
@@ -666,7 +666,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SellInFullSheets {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16943), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16943), resourceCulture);
             }
         }
         
@@ -675,7 +675,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SellPerFoot {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16976), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16976), resourceCulture);
             }
         }
         
@@ -684,7 +684,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SellPerMeter {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(16999), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(16999), resourceCulture);
             }
         }
         
@@ -693,7 +693,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SellPerRoll {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17024), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17024), resourceCulture);
             }
         }
         
@@ -702,7 +702,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SellPerSquareFoot {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17047), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17047), resourceCulture);
             }
         }
         
@@ -711,7 +711,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SellPerSquareMeter {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17082), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17082), resourceCulture);
             }
         }
         
@@ -720,7 +720,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SellPerSquareUnit {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17119), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17119), resourceCulture);
             }
         }
         
@@ -729,7 +729,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SellPerSquareYard {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17154), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17154), resourceCulture);
             }
         }
         
@@ -738,7 +738,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SellPerUnit {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17189), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17189), resourceCulture);
             }
         }
         
@@ -747,7 +747,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SellPerYard {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17212), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17212), resourceCulture);
             }
         }
         
@@ -756,7 +756,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SendUsFeedback {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17235), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17235), resourceCulture);
             }
         }
         
@@ -765,7 +765,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Separator {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17264), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17264), resourceCulture);
             }
         }
         
@@ -774,7 +774,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SetDefault {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17283), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17283), resourceCulture);
             }
         }
         
@@ -783,7 +783,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SetDefaultPieceSettings {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17304), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17304), resourceCulture);
             }
         }
         
@@ -792,7 +792,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Sheet {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17351), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17351), resourceCulture);
             }
         }
         
@@ -801,7 +801,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SheetCutLength {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17362), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17362), resourceCulture);
             }
         }
         
@@ -810,7 +810,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SheetDetails {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17391), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17391), resourceCulture);
             }
         }
         
@@ -819,7 +819,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SheetDimentionFontSize {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17416), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17416), resourceCulture);
             }
         }
         
@@ -828,7 +828,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SheetGrain {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17461), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17461), resourceCulture);
             }
         }
         
@@ -837,7 +837,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SheetLength {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17482), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17482), resourceCulture);
             }
         }
         
@@ -846,7 +846,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SheetLineThickness {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17505), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17505), resourceCulture);
             }
         }
         
@@ -855,7 +855,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SheetMaterial {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17542), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17542), resourceCulture);
             }
         }
         
@@ -864,7 +864,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SheetMaterialNeedsToBeSetIfYouWantToOptimizePieces {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17569), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17569), resourceCulture);
             }
         }
         
@@ -873,7 +873,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SheetMaterials {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17670), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17670), resourceCulture);
             }
         }
         
@@ -882,7 +882,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SheetMaterialSelector {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17699), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17699), resourceCulture);
             }
         }
         
@@ -891,7 +891,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SheetMaterialsManager {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17742), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17742), resourceCulture);
             }
         }
         
@@ -900,7 +900,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SheetPieces {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17785), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17785), resourceCulture);
             }
         }
         
@@ -909,7 +909,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Sheets {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17808), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17808), resourceCulture);
             }
         }
         
@@ -918,7 +918,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SheetSize {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17821), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17821), resourceCulture);
             }
         }
         
@@ -927,7 +927,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SheetsOfThisMaterial {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17840), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17840), resourceCulture);
             }
         }
         
@@ -936,7 +936,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SheetTrim {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17881), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17881), resourceCulture);
             }
         }
         
@@ -945,7 +945,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SheetUtilizationGraph {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17900), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17900), resourceCulture);
             }
         }
         
@@ -954,7 +954,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SheetWastage {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17943), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17943), resourceCulture);
             }
         }
         
@@ -963,7 +963,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SheetWidth {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17968), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17968), resourceCulture);
             }
         }
         
@@ -972,7 +972,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ShortCut {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(17989), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(17989), resourceCulture);
             }
         }
         
@@ -981,7 +981,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ShortName {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(18006), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(18006), resourceCulture);
             }
         }
         
@@ -990,7 +990,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Signature {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(18025), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(18025), resourceCulture);
             }
         }
         
@@ -999,7 +999,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Simplified {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(18044), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(18044), resourceCulture);
             }
         }
         
@@ -1008,7 +1008,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SingleLabelsPrint {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(18065), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(18065), resourceCulture);
             }
         }
         
@@ -1017,7 +1017,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SingleReportPrint {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(18100), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(18100), resourceCulture);
             }
         }
         
@@ -1026,7 +1026,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SomePiecesWereNotPlaced {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(18135), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(18135), resourceCulture);
             }
         }
         
@@ -1035,7 +1035,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Source {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(18182), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(18182), resourceCulture);
             }
         }
         
@@ -1044,7 +1044,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SpecifyPath {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(18195), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(18195), resourceCulture);
             }
         }
         
@@ -1053,7 +1053,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SquareFeet {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(18218), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(18218), resourceCulture);
             }
         }
         
@@ -1062,7 +1062,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SquareMeters {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(18239), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(18239), resourceCulture);
             }
         }
         
@@ -1071,7 +1071,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SquareUnits {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(18264), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(18264), resourceCulture);
             }
         }
         
@@ -1080,7 +1080,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string SquareYards {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(18287), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(18287), resourceCulture);
             }
         }
         
@@ -1089,7 +1089,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Step1 {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(18310), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(18310), resourceCulture);
             }
         }
         
@@ -1098,7 +1098,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Step2 {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(18321), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(18321), resourceCulture);
             }
         }
         
@@ -1107,7 +1107,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Step3 {
             get {
-                return ResourceManager.GetString(Embedded.StringTable.ReadString(18332), c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString(Embedded.StringTable.ReadString(18332), resourceCulture);
             }
         }
     }

@@ -14,12 +14,6 @@ namespace RensaVan.Properties {
         
         private static global::System.Globalization.CultureInfo resourceCulture;
         
-        private static global::System.Globalization.CultureInfo c0079af0280dda6c6c05e9a8ea435fd52 {
-            get {
-                return resourceCulture;
-            }
-        }
-        
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
         internal Resources() {
         }

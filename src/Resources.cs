@@ -3,7 +3,7 @@ namespace RensaVan.Properties {
         
         /// <summary>
         /// Each property reads one text by key through ResourceManager.GetString and passes
-        /// c0079af0280dda6c6c05e9a8ea435fd52 as the culture. When that culture is null, the lookup
+        /// resourceCulture as the culture. When that culture is null, the lookup
         /// uses the thread's current UI culture. A missing key in one language falls back through
         /// the parent cultures to the neutral resources.
         /// </summary>
@@ -12,7 +12,7 @@ namespace RensaVan.Properties {
                 // The string literal is the lookup key and must match the entry name in the
                 // resource files exactly, including case. Renaming the property does not rename
                 // the key, so the two can drift apart without any compile error.
-                return ResourceManager.GetString("NewVersion", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("NewVersion", resourceCulture);
             }
         }
 
@@ -25,13 +25,13 @@ namespace RensaVan.Properties {
                 // GetString returns null, not an empty string, when no culture up to the neutral
                 // one holds this key. Callers that concatenate or measure the text then get a
                 // null.
-                return ResourceManager.GetString("NewVersionAvailableClickHereToVisitTheDownloadPage", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("NewVersionAvailableClickHereToVisitTheDownloadPage", resourceCulture);
             }
         }
         
         public static string NewVersionAvailableWouldYouLikeToVisitTheDownloadPage {
             get {
-                return ResourceManager.GetString("NewVersionAvailableWouldYouLikeToVisitTheDownloadPage", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("NewVersionAvailableWouldYouLikeToVisitTheDownloadPage", resourceCulture);
             }
         }
         
@@ -41,55 +41,55 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Next {
             get {
-                return ResourceManager.GetString("Next", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Next", resourceCulture);
             }
         }
         
         public static string No {
             get {
-                return ResourceManager.GetString("No", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("No", resourceCulture);
             }
         }
         
         public static string NoDataToDisplay {
             get {
-                return ResourceManager.GetString("NoDataToDisplay", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("NoDataToDisplay", resourceCulture);
             }
         }
         
         public static string NoEdging {
             get {
-                return ResourceManager.GetString("NoEdging", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("NoEdging", resourceCulture);
             }
         }
         
         public static string NoGrain {
             get {
-                return ResourceManager.GetString("NoGrain", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("NoGrain", resourceCulture);
             }
         }
         
         public static string NoHardwareType {
             get {
-                return ResourceManager.GetString("NoHardwareType", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("NoHardwareType", resourceCulture);
             }
         }
         
         public static string NoInputPieces {
             get {
-                return ResourceManager.GetString("NoInputPieces", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("NoInputPieces", resourceCulture);
             }
         }
         
         public static string NoLongerExists {
             get {
-                return ResourceManager.GetString("NoLongerExists", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("NoLongerExists", resourceCulture);
             }
         }
         
         public static string NoMaterial {
             get {
-                return ResourceManager.GetString("NoMaterial", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("NoMaterial", resourceCulture);
             }
         }
         
@@ -99,13 +99,13 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string None {
             get {
-                return ResourceManager.GetString("None", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("None", resourceCulture);
             }
         }
         
         public static string NoNegative {
             get {
-                return ResourceManager.GetString("NoNegative", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("NoNegative", resourceCulture);
             }
         }
         
@@ -115,25 +115,25 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string NoOccuranceGrouping {
             get {
-                return ResourceManager.GetString("NoOccuranceGrouping", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("NoOccuranceGrouping", resourceCulture);
             }
         }
         
         public static string NoPanels {
             get {
-                return ResourceManager.GetString("NoPanels", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("NoPanels", resourceCulture);
             }
         }
         
         public static string Normal {
             get {
-                return ResourceManager.GetString("Normal", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Normal", resourceCulture);
             }
         }
         
         public static string NoRotation {
             get {
-                return ResourceManager.GetString("NoRotation", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("NoRotation", resourceCulture);
             }
         }
         
@@ -143,13 +143,13 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string NotAllPanelsHaveBeenOptimizedWouldYouLikeToOptimizeThemNowBeforePrinting {
             get {
-                return ResourceManager.GetString("NotAllPanelsHaveBeenOptimizedWouldYouLikeToOptimizeThemNowBeforePrinting", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("NotAllPanelsHaveBeenOptimizedWouldYouLikeToOptimizeThemNowBeforePrinting", resourceCulture);
             }
         }
         
         public static string Note {
             get {
-                return ResourceManager.GetString("Note", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Note", resourceCulture);
             }
         }
         
@@ -159,61 +159,61 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Note1 {
             get {
-                return ResourceManager.GetString("Note1", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Note1", resourceCulture);
             }
         }
         
         public static string Note2 {
             get {
-                return ResourceManager.GetString("Note2", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Note2", resourceCulture);
             }
         }
         
         public static string Note3 {
             get {
-                return ResourceManager.GetString("Note3", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Note3", resourceCulture);
             }
         }
         
         public static string Note4 {
             get {
-                return ResourceManager.GetString("Note4", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Note4", resourceCulture);
             }
         }
         
         public static string Notes {
             get {
-                return ResourceManager.GetString("Notes", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Notes", resourceCulture);
             }
         }
         
         public static string NotHappyWithOptimizationResults {
             get {
-                return ResourceManager.GetString("NotHappyWithOptimizationResults", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("NotHappyWithOptimizationResults", resourceCulture);
             }
         }
         
         public static string NotSet {
             get {
-                return ResourceManager.GetString("NotSet", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("NotSet", resourceCulture);
             }
         }
         
         public static string NumberOfSheets {
             get {
-                return ResourceManager.GetString("NumberOfSheets", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("NumberOfSheets", resourceCulture);
             }
         }
         
         public static string Numbers {
             get {
-                return ResourceManager.GetString("Numbers", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Numbers", resourceCulture);
             }
         }
         
         public static string NumberUnits {
             get {
-                return ResourceManager.GetString("NumberUnits", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("NumberUnits", resourceCulture);
             }
         }
         
@@ -223,7 +223,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Occurances {
             get {
-                return ResourceManager.GetString("Occurances", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Occurances", resourceCulture);
             }
         }
         
@@ -233,127 +233,127 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string of {
             get {
-                return ResourceManager.GetString("of", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("of", resourceCulture);
             }
         }
         
         public static string Ok {
             get {
-                return ResourceManager.GetString("Ok", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Ok", resourceCulture);
             }
         }
         
         public static string One {
             get {
-                return ResourceManager.GetString("One", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("One", resourceCulture);
             }
         }
         
         public static string Open {
             get {
-                return ResourceManager.GetString("Open", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Open", resourceCulture);
             }
         }
         
         public static string OptimizationDiagram {
             get {
-                return ResourceManager.GetString("OptimizationDiagram", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("OptimizationDiagram", resourceCulture);
             }
         }
         
         public static string OptimizationLevel {
             get {
-                return ResourceManager.GetString("OptimizationLevel", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("OptimizationLevel", resourceCulture);
             }
         }
         
         public static string OptimizationSettings {
             get {
-                return ResourceManager.GetString("OptimizationSettings", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("OptimizationSettings", resourceCulture);
             }
         }
         
         public static string Optimize {
             get {
-                return ResourceManager.GetString("Optimize", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Optimize", resourceCulture);
             }
         }
         
         public static string OptimizedSheets {
             get {
-                return ResourceManager.GetString("OptimizedSheets", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("OptimizedSheets", resourceCulture);
             }
         }
         
         public static string Optimizer {
             get {
-                return ResourceManager.GetString("Optimizer", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Optimizer", resourceCulture);
             }
         }
         
         public static string OptimizerPieceRotation {
             get {
-                return ResourceManager.GetString("OptimizerPieceRotation", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("OptimizerPieceRotation", resourceCulture);
             }
         }
         
         public static string OptimizerSettings {
             get {
-                return ResourceManager.GetString("OptimizerSettings", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("OptimizerSettings", resourceCulture);
             }
         }
         
         public static string OptimizeThickness {
             get {
-                return ResourceManager.GetString("OptimizeThickness", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("OptimizeThickness", resourceCulture);
             }
         }
         
         public static string Options {
             get {
-                return ResourceManager.GetString("Options", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Options", resourceCulture);
             }
         }
         
         public static string Page {
             get {
-                return ResourceManager.GetString("Page", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Page", resourceCulture);
             }
         }
         
         public static string Paste {
             get {
-                return ResourceManager.GetString("Paste", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Paste", resourceCulture);
             }
         }
         
         public static string PastedPiece {
             get {
-                return ResourceManager.GetString("PastedPiece", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PastedPiece", resourceCulture);
             }
         }
         
         public static string PasteFromClipboard {
             get {
-                return ResourceManager.GetString("PasteFromClipboard", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PasteFromClipboard", resourceCulture);
             }
         }
         
         public static string PasteTheRegistrationCode {
             get {
-                return ResourceManager.GetString("PasteTheRegistrationCode", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PasteTheRegistrationCode", resourceCulture);
             }
         }
         
         public static string PaymentTerms {
             get {
-                return ResourceManager.GetString("PaymentTerms", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PaymentTerms", resourceCulture);
             }
         }
         
         public static string Per {
             get {
-                return ResourceManager.GetString("Per", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Per", resourceCulture);
             }
         }
         
@@ -364,25 +364,25 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string PerFoot {
             get {
-                return ResourceManager.GetString("PerFoot", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PerFoot", resourceCulture);
             }
         }
         
         public static string PerFullRoll {
             get {
-                return ResourceManager.GetString("PerFullRoll", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PerFullRoll", resourceCulture);
             }
         }
         
         public static string PerFullSheet {
             get {
-                return ResourceManager.GetString("PerFullSheet", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PerFullSheet", resourceCulture);
             }
         }
         
         public static string PerMeter {
             get {
-                return ResourceManager.GetString("PerMeter", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PerMeter", resourceCulture);
             }
         }
         
@@ -392,85 +392,85 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string perMMMeasure {
             get {
-                return ResourceManager.GetString("perMMMeasure", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("perMMMeasure", resourceCulture);
             }
         }
         
         public static string PerRoll {
             get {
-                return ResourceManager.GetString("PerRoll", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PerRoll", resourceCulture);
             }
         }
         
         public static string PerSheet {
             get {
-                return ResourceManager.GetString("PerSheet", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PerSheet", resourceCulture);
             }
         }
         
         public static string perSQM {
             get {
-                return ResourceManager.GetString("perSQM", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("perSQM", resourceCulture);
             }
         }
         
         public static string PerSquareFoot {
             get {
-                return ResourceManager.GetString("PerSquareFoot", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PerSquareFoot", resourceCulture);
             }
         }
         
         public static string PerSquareMeter {
             get {
-                return ResourceManager.GetString("PerSquareMeter", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PerSquareMeter", resourceCulture);
             }
         }
         
         public static string PerSquareYard {
             get {
-                return ResourceManager.GetString("PerSquareYard", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PerSquareYard", resourceCulture);
             }
         }
         
         public static string PerUnit {
             get {
-                return ResourceManager.GetString("PerUnit", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PerUnit", resourceCulture);
             }
         }
         
         public static string PerYard {
             get {
-                return ResourceManager.GetString("PerYard", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PerYard", resourceCulture);
             }
         }
         
         public static string Phone {
             get {
-                return ResourceManager.GetString("Phone", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Phone", resourceCulture);
             }
         }
         
         public static string PhoneNo {
             get {
-                return ResourceManager.GetString("PhoneNo", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PhoneNo", resourceCulture);
             }
         }
         
         public static string PhoneNumber {
             get {
-                return ResourceManager.GetString("PhoneNumber", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PhoneNumber", resourceCulture);
             }
         }
         
         public static string Piece {
             get {
-                return ResourceManager.GetString("Piece", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Piece", resourceCulture);
             }
         }
         
         public static string PieceCantFitOnSheet {
             get {
-                return ResourceManager.GetString("PieceCantFitOnSheet", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PieceCantFitOnSheet", resourceCulture);
             }
         }
         
@@ -480,37 +480,37 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string PieceDimentionFontSize {
             get {
-                return ResourceManager.GetString("PieceDimentionFontSize", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PieceDimentionFontSize", resourceCulture);
             }
         }
         
         public static string PieceEdging {
             get {
-                return ResourceManager.GetString("PieceEdging", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PieceEdging", resourceCulture);
             }
         }
         
         public static string PieceEdgingThickness {
             get {
-                return ResourceManager.GetString("PieceEdgingThickness", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PieceEdgingThickness", resourceCulture);
             }
         }
         
         public static string PieceFontSize {
             get {
-                return ResourceManager.GetString("PieceFontSize", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PieceFontSize", resourceCulture);
             }
         }
         
         public static string PieceLabel {
             get {
-                return ResourceManager.GetString("PieceLabel", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PieceLabel", resourceCulture);
             }
         }
         
         public static string PieceLabelsPerSheet {
             get {
-                return ResourceManager.GetString("PieceLabelsPerSheet", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PieceLabelsPerSheet", resourceCulture);
             }
         }
         
@@ -521,61 +521,61 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string PieceLabelsPerSheetLayout2 {
             get {
-                return ResourceManager.GetString("PieceLabelsPerSheetLayout2", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PieceLabelsPerSheetLayout2", resourceCulture);
             }
         }
         
         public static string PieceLabelsPerSheetWithVisualEdging {
             get {
-                return ResourceManager.GetString("PieceLabelsPerSheetWithVisualEdging", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PieceLabelsPerSheetWithVisualEdging", resourceCulture);
             }
         }
         
         public static string PieceLayoutOccurances {
             get {
-                return ResourceManager.GetString("PieceLayoutOccurances", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PieceLayoutOccurances", resourceCulture);
             }
         }
         
         public static string PieceLineThickness {
             get {
-                return ResourceManager.GetString("PieceLineThickness", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PieceLineThickness", resourceCulture);
             }
         }
         
         public static string PieceMaterial {
             get {
-                return ResourceManager.GetString("PieceMaterial", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PieceMaterial", resourceCulture);
             }
         }
         
         public static string PieceNotFound {
             get {
-                return ResourceManager.GetString("PieceNotFound", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PieceNotFound", resourceCulture);
             }
         }
         
         public static string PieceRotation {
             get {
-                return ResourceManager.GetString("PieceRotation", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PieceRotation", resourceCulture);
             }
         }
         
         public static string Pieces {
             get {
-                return ResourceManager.GetString("Pieces", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Pieces", resourceCulture);
             }
         }
         
         public static string PieceSettings {
             get {
-                return ResourceManager.GetString("PieceSettings", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PieceSettings", resourceCulture);
             }
         }
         
         public static string PiecesPerLayout {
             get {
-                return ResourceManager.GetString("PiecesPerLayout", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PiecesPerLayout", resourceCulture);
             }
         }
         
@@ -585,25 +585,25 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string PieceToSmall {
             get {
-                return ResourceManager.GetString("PieceToSmall", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PieceToSmall", resourceCulture);
             }
         }
         
         public static string PleaseContactYourSupport {
             get {
-                return ResourceManager.GetString("PleaseContactYourSupport", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PleaseContactYourSupport", resourceCulture);
             }
         }
         
         public static string PleaseEnterAValue {
             get {
-                return ResourceManager.GetString("PleaseEnterAValue", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PleaseEnterAValue", resourceCulture);
             }
         }
         
         public static string PleaseEnterAValueGreaterThanZero {
             get {
-                return ResourceManager.GetString("PleaseEnterAValueGreaterThanZero", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PleaseEnterAValueGreaterThanZero", resourceCulture);
             }
         }
         
@@ -613,175 +613,175 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string PleaseEnterAValueLessThanMainMaterialLength {
             get {
-                return ResourceManager.GetString("PleaseEnterAValueLessThanMainMaterialLength", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PleaseEnterAValueLessThanMainMaterialLength", resourceCulture);
             }
         }
         
         public static string PleaseEnterAValueLessThanMainMaterialWidth {
             get {
-                return ResourceManager.GetString("PleaseEnterAValueLessThanMainMaterialWidth", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PleaseEnterAValueLessThanMainMaterialWidth", resourceCulture);
             }
         }
         
         public static string PleaseIndicateAtLeastOneReportToBePrinted {
             get {
-                return ResourceManager.GetString("PleaseIndicateAtLeastOneReportToBePrinted", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PleaseIndicateAtLeastOneReportToBePrinted", resourceCulture);
             }
         }
         
         public static string PleaseSelect {
             get {
-                return ResourceManager.GetString("PleaseSelect", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PleaseSelect", resourceCulture);
             }
         }
         
         public static string PleaseSelectTheTypeOfInputItemYouWouldLikeToAdd {
             get {
-                return ResourceManager.GetString("PleaseSelectTheTypeOfInputItemYouWouldLikeToAdd", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PleaseSelectTheTypeOfInputItemYouWouldLikeToAdd", resourceCulture);
             }
         }
         
         public static string PleaseSetTheNumberOfCopiesNextToEachReportYouWantToPrint {
             get {
-                return ResourceManager.GetString("PleaseSetTheNumberOfCopiesNextToEachReportYouWantToPrint", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PleaseSetTheNumberOfCopiesNextToEachReportYouWantToPrint", resourceCulture);
             }
         }
         
         public static string Preview {
             get {
-                return ResourceManager.GetString("Preview", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Preview", resourceCulture);
             }
         }
         
         public static string PreviewImage {
             get {
-                return ResourceManager.GetString("PreviewImage", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PreviewImage", resourceCulture);
             }
         }
         
         public static string Previous {
             get {
-                return ResourceManager.GetString("Previous", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Previous", resourceCulture);
             }
         }
         
         public static string Price {
             get {
-                return ResourceManager.GetString("Price", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Price", resourceCulture);
             }
         }
         
         public static string PriceMethod {
             get {
-                return ResourceManager.GetString("PriceMethod", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PriceMethod", resourceCulture);
             }
         }
         
         public static string PricePerFoot {
             get {
-                return ResourceManager.GetString("PricePerFoot", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PricePerFoot", resourceCulture);
             }
         }
         
         public static string PricePerMeter {
             get {
-                return ResourceManager.GetString("PricePerMeter", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PricePerMeter", resourceCulture);
             }
         }
         
         public static string PricePerMillimeter {
             get {
-                return ResourceManager.GetString("PricePerMillimeter", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PricePerMillimeter", resourceCulture);
             }
         }
         
         public static string PricePerRoll {
             get {
-                return ResourceManager.GetString("PricePerRoll", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PricePerRoll", resourceCulture);
             }
         }
         
         public static string PricePerSheet {
             get {
-                return ResourceManager.GetString("PricePerSheet", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PricePerSheet", resourceCulture);
             }
         }
         
         public static string PricePerUnit {
             get {
-                return ResourceManager.GetString("PricePerUnit", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PricePerUnit", resourceCulture);
             }
         }
         
         public static string PricePerYard {
             get {
-                return ResourceManager.GetString("PricePerYard", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PricePerYard", resourceCulture);
             }
         }
         
         public static string PriceSlashSquareFoot {
             get {
-                return ResourceManager.GetString("PriceSlashSquareFoot", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PriceSlashSquareFoot", resourceCulture);
             }
         }
         
         public static string PriceSlashSquareMeter {
             get {
-                return ResourceManager.GetString("PriceSlashSquareMeter", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PriceSlashSquareMeter", resourceCulture);
             }
         }
         
         public static string PriceSlashSquareUnit {
             get {
-                return ResourceManager.GetString("PriceSlashSquareUnit", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PriceSlashSquareUnit", resourceCulture);
             }
         }
         
         public static string PriceSlashSquareYard {
             get {
-                return ResourceManager.GetString("PriceSlashSquareYard", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PriceSlashSquareYard", resourceCulture);
             }
         }
         
         public static string Pricing {
             get {
-                return ResourceManager.GetString("Pricing", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Pricing", resourceCulture);
             }
         }
         
         public static string PricingGraph {
             get {
-                return ResourceManager.GetString("PricingGraph", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PricingGraph", resourceCulture);
             }
         }
         
         public static string Print {
             get {
-                return ResourceManager.GetString("Print", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Print", resourceCulture);
             }
         }
         
         public static string PrintDiagrams {
             get {
-                return ResourceManager.GetString("PrintDiagrams", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PrintDiagrams", resourceCulture);
             }
         }
         
         public static string PrintInvoice {
             get {
-                return ResourceManager.GetString("PrintInvoice", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PrintInvoice", resourceCulture);
             }
         }
         
         public static string PrintLabel {
             get {
-                return ResourceManager.GetString("PrintLabel", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PrintLabel", resourceCulture);
             }
         }
         
         public static string PrintReport {
             get {
-                return ResourceManager.GetString("PrintReport", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PrintReport", resourceCulture);
             }
         }
         
@@ -791,19 +791,19 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string ProductURL {
             get {
-                return ResourceManager.GetString("ProductURL", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("ProductURL", resourceCulture);
             }
         }
         
         public static string Prompt {
             get {
-                return ResourceManager.GetString("Prompt", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Prompt", resourceCulture);
             }
         }
         
         public static string PropertyName {
             get {
-                return ResourceManager.GetString("PropertyName", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("PropertyName", resourceCulture);
             }
         }
         
@@ -813,7 +813,7 @@ namespace RensaVan.Properties {
         /// </summary>
         public static string Province {
             get {
-                return ResourceManager.GetString("Province", c0079af0280dda6c6c05e9a8ea435fd52);
+                return ResourceManager.GetString("Province", resourceCulture);
             }
         }
     }
