@@ -224,9 +224,9 @@ namespace Embedded
         /// </summary>
         static AssemblyLoader()
         {
-            System.AppDomain.CurrentDomain.ResourceResolve +=
+            AppDomain.CurrentDomain.ResourceResolve +=
                 OnResourceResolve;
-            System.AppDomain.CurrentDomain.AssemblyResolve +=
+            AppDomain.CurrentDomain.AssemblyResolve +=
                 OnAssemblyResolve;
             Assembly executingAssembly = Assembly.GetExecutingAssembly();
             string resourceName =
@@ -244,7 +244,7 @@ namespace Embedded
         }
         
         private static Assembly OnAssemblyResolve(
-            object sender, System.ResolveEventArgs args)
+            object sender, ResolveEventArgs args)
         {
             Assembly executingAssembly = Assembly.GetExecutingAssembly();
             string resourceName =
@@ -272,7 +272,7 @@ namespace Embedded
         }
         
         private static Assembly OnResourceResolve(
-            object sender, System.ResolveEventArgs args)
+            object sender, ResolveEventArgs args)
         {
             // Answers only for resources that the embedded assembly lists under exactly the
             // requested name. Otherwise it returns null, and so does a missing assembly.
@@ -304,13 +304,13 @@ namespace Embedded
         static StringTable()
         {
             // Load byte array from resource
-            if ((stringData == null))
+            if (stringData == null)
             {
                 // The manifest resource name is kept as Base64 of its UTF-8 bytes and decoded
                 // before lookup.
                 string resourceName = "TWF4Q3V0TGFuZ3VhZ2VzTWF4Q3V0TGFuZ3VhZ2Vz";
-                byte[] nameBytes = System.Convert.FromBase64String(resourceName);
-                resourceName = System.Text.Encoding.UTF8.GetString(nameBytes, 0, nameBytes.Length);
+                byte[] nameBytes = Convert.FromBase64String(resourceName);
+                resourceName = Encoding.UTF8.GetString(nameBytes, 0, nameBytes.Length);
                 Stream resourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName);
                 stringData = ResourceDecoder.DecodeResource(resourceStream);
             }
@@ -324,28 +324,28 @@ namespace Embedded
         internal static string ReadString(int offset)
         {
             int length = 0;
-            if (((stringData[offset] & 128) == 0))
+            if ((stringData[offset] & 128) == 0)
             {
                 // read first 7 bits (1 byte)
                 length = stringData[offset];
                 offset++;
             }
-            else if (((stringData[offset] & 64) == 0))
+            else if ((stringData[offset] & 64) == 0)
             {
                 // read first 6 bits, and next byte (2 bytes)
-                length = (((stringData[offset] & ~128) << 8) | stringData[(offset + 1)]);
-                offset = (offset + 2);
+                length = ((stringData[offset] & ~128) << 8) | stringData[offset + 1];
+                offset += 2;
             }
             else
             {
                 // read first 6 bits and next 3 bytes (4 bytes)
-                length = (((((stringData[offset] & ~192) << 24) | (stringData[(offset + 1)] << 16)) | (stringData[(offset + 2)] << 8)) | stringData[(offset + 3)]);
-                offset = (offset + 4);
+                length = ((stringData[offset] & ~192) << 24) | (stringData[offset + 1] << 16) | (stringData[offset + 2] << 8) | stringData[offset + 3];
+                offset += 4;
             }
             // A zero length yields an empty string without touching the following bytes.
-            if ((length < 1))
+            if (length < 1)
                 return string.Empty;
-            string value = System.Text.Encoding.Unicode.GetString(stringData, offset, length);
+            string value = Encoding.Unicode.GetString(stringData, offset, length);
             // Interning makes repeated reads of one offset share a single instance.
             return string.Intern(value);
         }
@@ -386,19 +386,18 @@ namespace Embedded
             {
                 string name = assembly.FullName;
                 int index = name.IndexOf("PublicKeyToken=");
-                if ((index < 0))
+                if (index < 0)
                 {
                     index = name.IndexOf("publickeytoken=");
                 }
-                if ((index < 0))
+                if (index < 0)
                 {
                     return null;
                 }
                 // 15 is the length of "PublicKeyToken=". A value starting with 'n' is "null",
                 // meaning the assembly is unsigned.
-                index = (index + 15);
-                if (((name[index] == 'n') 
-                            || (name[index] == 'N')))
+                index += 15;
+                if (name[index] == 'n' || name[index] == 'N')
                 {
                     return null;
                 }
@@ -407,8 +406,8 @@ namespace Embedded
                 // 16 hex digits give 8 bytes. On a little-endian machine GetBytes puts the low
                 // byte first, and the reverse restores the order of the hex text. Any parse
                 // failure falls through to null.
-                byte[] tokenBytes = System.BitConverter.GetBytes(token);
-                System.Array.Reverse(tokenBytes);
+                byte[] tokenBytes = BitConverter.GetBytes(token);
+                Array.Reverse(tokenBytes);
                 return tokenBytes;
             }
             catch
